@@ -1,0 +1,9 @@
+namespace IXVEVO.Displays.Enum
+{
+    public enum AckStatus
+    {
+        Success = 1,
+        Failed,
+        Executing
+    }
+}

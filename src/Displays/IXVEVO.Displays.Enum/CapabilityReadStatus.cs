@@ -1,0 +1,9 @@
+namespace IXVEVO.Displays.Enum
+{
+    public enum CapabilityReadStatus
+    {
+        Success = 0,
+        Failed,
+        Inprogress
+    }
+}

@@ -1,0 +1,11 @@
+namespace IXVEVO.Displays.Enum
+{
+    using System;
+
+    public enum CommandStatus : byte
+    {
+        Inprogress = 0,
+        Success,
+        Failed
+    }
+}

@@ -1,0 +1,13 @@
+namespace IXVEVO.Displays.Enum
+{
+    using System;
+
+    [Serializable]
+    public enum FeatureType
+    {
+        Continuous = 1,
+        NonContinuous,
+        String,
+        ContinuousWithoutSubCode
+    }
+}

@@ -1,0 +1,11 @@
+namespace IXVEVO.Displays.Enum
+{
+    using System;
+
+    [Serializable]
+    public enum FeatureValueType
+    {
+        Monitor = 0,
+        Profile = 1
+    }
+}

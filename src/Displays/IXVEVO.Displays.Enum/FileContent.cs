@@ -1,0 +1,10 @@
+namespace IXVEVO.Displays.Enum
+{
+    using System;
+
+    [Serializable]
+    public enum FileContent
+    {
+        Firmware = 1
+    }
+}

@@ -1,0 +1,7 @@
+namespace IXVEVO.Displays.Enum
+{
+    public enum ProfileType
+    {
+        General = 1
+    }
+}
